@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class audio : MonoBehaviour
 {
+	public GameObject Trigger;
+	public AudioClip Audio;
 	public audio()
 	{
 	}

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class triger : MonoBehaviour
 {
+	public GameObject Trigger;
+	public AnimationClip Animation;
 	public triger()
 	{
 	}
