@@ -13,7 +13,7 @@ public partial class triger : MonoBehaviour
 	{
 		Trigger.animation.clip = Animation;
 		Trigger.animation.Play();
-		if(!((GetComponent( typeof( Animation ) ) as Animation)).isPlaying) Destroy( Trigger, ((GetComponent( typeof( Animation ) ) as Animation)).clip.length );
+		if(!(((GetComponent( typeof( Animation ) ) as Animation))?.isPlaying ?? false)) Destroy( Trigger, Trigger.animation.clip.length );
 	}
 	public virtual void Main()
 	{
