@@ -62,6 +62,10 @@ public static class Application
 		Console.WriteLine( "Quit" );
 	}
 }
+public static class SleepTimeout
+{
+	public const int NeverSleep = -1;
+}
 public static class Screen
 {
 	public static int sleepTimeout

@@ -9,7 +9,7 @@ public partial class temiout : MonoBehaviour
 	}
 	public virtual void Start()
 	{
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 	public virtual void Main()
 	{
