@@ -14,10 +14,6 @@ public class Component : Object
 {
 	public AudioSource audio;
 	public Animation animation;
-	public Component GetComponent( Type type )
-	{
-		return type.IsInstanceOfType( audio ) ? audio : type.IsInstanceOfType( animation ) ? animation : null;
-	}
 }
 public class Player<T> : Component
 {

@@ -13,7 +13,7 @@ public partial class triger : MonoBehaviour
 	{
 		Trigger.animation.clip = Animation;
 		Trigger.animation.Play();
-		if(!(((GetComponent( typeof( Animation ) ) as Animation))?.isPlaying ?? false)) Destroy( Trigger, Trigger.animation.clip.length );
+		if( animation?.isPlaying != true ) Destroy( Trigger, Trigger.animation.clip.length );
 	}
 	public virtual void Main()
 	{
